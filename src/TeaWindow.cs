@@ -11,8 +11,8 @@ namespace TimeForTea
         private float teaTimeSecs;
 
         /// <summary>
-        /// The single pop-up instance is created once and reused for every countdown; its OK button
-        /// also closes this window.
+        /// The pop-up instance is reused for every countdown until the user closes it, then replaced;
+        /// its OK button also closes this window.
         /// </summary>
         private TeaIsReadyPopUp teaIsReadyPopUp = new TeaIsReadyPopUp();
 
@@ -54,6 +54,11 @@ namespace TimeForTea
                 // preset or typed time.
                 teaTimeSecs = teaTimeSecs_Init;
                 this.WindowState = FormWindowState.Normal;
+                if (teaIsReadyPopUp.IsDisposed)
+                {
+                    teaIsReadyPopUp = new TeaIsReadyPopUp();
+                    teaIsReadyPopUp.OK_Close.Click += this._SignalExitFromOutside;
+                }
                 teaIsReadyPopUp.Show(this);
             }
             // Casting truncates toward zero, so 179.9 shows as 02:59 and the title keeps the
@@ -75,9 +80,8 @@ namespace TimeForTea
 
         private void btn_lessTime_Click(object sender, EventArgs e)
         {
-            // Nothing stops this from going below zero; a negative value ends the countdown on the
-            // first tick.
-            teaTimeSecs -= 30f;
+            // Stops at zero, which ends the countdown on the first tick.
+            teaTimeSecs = Math.Max(0f, teaTimeSecs - 30f);
             UpdateUI();
         }
 
@@ -111,7 +115,7 @@ namespace TimeForTea
             {
                 // Parsing uses the current culture; on failure the previous time is kept, so
                 // partial or empty text leaves it unchanged.
-                teaTimeSecs = Convert.ToSingle(theBox.Text);
+                teaTimeSecs = Math.Max(0f, Convert.ToSingle(theBox.Text));
             }
             catch
             {

@@ -122,6 +122,14 @@ namespace TimeForTea.Tests
             Assert.Equal("Your tea is READY!", Find<Label>(ready, "TeaIsReadyLabel").Text);
             Assert.Equal("03:00", Shown(window));
 
+            // Closed by its title bar instead, the pop-up still comes back at the next end.
+            ready.Close();
+            Find<TextBox>(window, "textBox_SetTime").Text = "2";
+            Click(window, "StartCountdown");
+            PumpUntil(() => popUp() != null);
+            ready = popUp();
+            Assert.NotNull(ready);
+
             Click(ready, "OK_Close");
             Assert.True(ready.IsDisposed);
             Assert.True(window.IsDisposed);
